@@ -1,0 +1,8 @@
+namespace CommonMathOperations
+{
+	#region Types
+
+	public delegate double OneVariableFunction(double x);
+
+	#endregion
+}

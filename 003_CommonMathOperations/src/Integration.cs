@@ -1,0 +1,62 @@
+using System;
+
+namespace CommonMathOperations
+{
+	public class Integration
+	{
+		private static readonly double[,] sympsonBuffer = new double[33, 3];
+		
+		
+		public Integration()
+		{
+		}
+
+		public static double Sympfon(OneVariableFunction f, double a, double b, double eps) {
+			int paczka = 1;
+			int pozycja = 0;
+			int glebokosc = 0;
+			double sympons = 0.0;
+			double temp;
+			temp = a;
+			double fa = f(temp);
+			temp = (a + b) * 0.5;
+			double fsrodek = f(temp);
+			temp = b;
+			double fb = f(temp);
+			double calka_wyjsciowe = (b - a) * 0.5 * (fa + 4 * fsrodek + fb);
+			double wysokosc_rownoletni_boku = (b - a) / (4.0 * paczka);
+			temp = (4 * pozycja + 1) * wysokosc_rownoletni_boku + a;
+			double fc = f(temp);
+			temp = (4 * pozycja + 3) * wysokosc_rownoletni_boku + a;
+			double fd = f(temp);
+			double calka_pierwsze = (fa + 4 * fc + fsrodek) * wysokosc_rownoletni_boku;
+			double calka_drugie = (fsrodek + 4 * fd + fb) * wysokosc_rownoletni_boku;
+			if (Math.Abs(calka_pierwsze + calka_drugie - calka_wyjsciowe) >= eps / paczka &
+			    glebokosc < sympsonBuffer.GetLength(0)) {
+				pozycja *= 2;
+				glebokosc++;
+				paczka *= 2;
+				calka_wyjsciowe = calka_pierwsze;
+				sympsonBuffer[glebokosc - 1, 0] = calka_drugie;
+				sympsonBuffer[glebokosc - 1, 1] = fd;
+				sympsonBuffer[glebokosc - 1, 2] = fb;
+				fb = fsrodek;
+				fsrodek = fc;
+			}
+			pozycja++;
+			sympons += calka_pierwsze + calka_drugie;
+			while (pozycja == 2 * Math.Floor(0.5 * pozycja)) {
+				pozycja = (int)(0.5 * pozycja);
+				glebokosc--;
+				paczka = (int)(0.5 * paczka);
+			}
+			if (glebokosc != 0) {
+				calka_wyjsciowe = sympsonBuffer[glebokosc - 1, 0];
+				fa = fb;
+				fsrodek = sympsonBuffer[glebokosc, 1];
+				fb = sympsonBuffer[glebokosc - 1, 2];
+			}
+			return sympons / 3.0;
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Globalization;
+
+namespace Localization.Helper
+{
+    public static class StaticExtesion
+    {
+        public readonly static string DecimalSeparator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+        public static double Convert(this string str)
+        {
+            var normalizedStr = str.Replace(".",DecimalSeparator);
+            return double.Parse(normalizedStr);
+        }
+        public static string Convert(this double x)
+        {
+            var str = x.ToString();
+            return str.Replace(DecimalSeparator , ".");
+        }
+    }
+}
