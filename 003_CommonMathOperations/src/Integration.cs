@@ -12,8 +12,8 @@ namespace CommonMathOperations
 		}
 
 		public static double Sympfon(OneVariableFunction f, double a, double b, double eps) {
-			int paczka = 1;
-			int pozycja = 0;
+			long paczka = 1;
+			long pozycja = 0;
 			int glebokosc = 0;
 			double sympons = 0.0;
 			double temp;
@@ -24,6 +24,7 @@ namespace CommonMathOperations
 			temp = b;
 			double fb = f(temp);
 			double calka_wyjsciowe = (b - a) * 0.5 * (fa + 4 * fsrodek + fb);
+			oblicz:
 			double wysokosc_rownoletni_boku = (b - a) / (4.0 * paczka);
 			temp = (4 * pozycja + 1) * wysokosc_rownoletni_boku + a;
 			double fc = f(temp);
@@ -42,19 +43,21 @@ namespace CommonMathOperations
 				sympsonBuffer[glebokosc - 1, 2] = fb;
 				fb = fsrodek;
 				fsrodek = fc;
+				goto oblicz;
 			}
 			pozycja++;
 			sympons += calka_pierwsze + calka_drugie;
 			while (pozycja == 2 * Math.Floor(0.5 * pozycja)) {
-				pozycja = (int)(0.5 * pozycja);
+				pozycja = (long)(0.5 * pozycja);
 				glebokosc--;
-				paczka = (int)(0.5 * paczka);
+				paczka = (long)(0.5 * paczka);
 			}
 			if (glebokosc != 0) {
 				calka_wyjsciowe = sympsonBuffer[glebokosc - 1, 0];
 				fa = fb;
-				fsrodek = sympsonBuffer[glebokosc, 1];
+				fsrodek = sympsonBuffer[glebokosc - 1, 1];
 				fb = sympsonBuffer[glebokosc - 1, 2];
+				goto oblicz;
 			}
 			return sympons / 3.0;
 		}

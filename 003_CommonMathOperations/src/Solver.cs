@@ -36,12 +36,12 @@ namespace CommonMathOperations
 
 			if (function1 == 0)
 			{
-				return function1;
+				return lower;
 			}
 
 			if (function2 == 0)
 			{
-				return function2;
+				return upper;
 			}
 
 			if (function1 < 0)

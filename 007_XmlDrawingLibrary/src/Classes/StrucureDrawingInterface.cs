@@ -13,19 +13,19 @@ namespace Xml.DrawingLibrary.Classes
         }
         Font IDrawingInterface.GetFont(XmlElement element)
         {
-            return getStructure(element).Font;
+            return getStructure(element)?.Font;
         }
         Brush IDrawingInterface.GetForegroundBrush(XmlElement element)
         {
-            return getStructure(element).ForegroundBrush;
+            return getStructure(element)?.ForegroundBrush;
         }
         Brush IDrawingInterface.GetBackgroundBrush(XmlElement element)
         {
-            return getStructure(element).BackgroundBrush;
+            return getStructure(element)?.BackgroundBrush;
         }
         Pen IDrawingInterface.GetPen(XmlElement element)
         {
-            return getStructure(element).Pen;
+            return getStructure(element)?.Pen;
         }
         IDrawingInterface IDrawingInterface.GetDrawing(XmlElement element)
         {

@@ -54,17 +54,17 @@ namespace Xml.DrawingLibrary.Static
         }
         public static Font GetFont(XmlElement element,IDrawingInterface inter)
         {
-            IDrawingInterface drawing=inter.GetDrawing(element);
+            IDrawingInterface drawing=GetInterface(element,inter);
             return drawing.GetFont(element);
         }
         public static Brush GetBrush(XmlElement element,IDrawingInterface inter)
         {
-            IDrawingInterface drawing=inter.GetDrawing(element);
+            IDrawingInterface drawing=GetInterface(element,inter);
             return drawing.GetForegroundBrush(element);
         }
         public static Pen GetPen(XmlElement element,IDrawingInterface inter)
         {
-            IDrawingInterface drawing=inter.GetDrawing(element);
+            IDrawingInterface drawing=GetInterface(element,inter);
             return drawing.GetPen(element);
         }
         public static void GetSize(XmlElement element,ISize isize,int[]size)

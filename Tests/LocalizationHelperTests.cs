@@ -1,0 +1,18 @@
+using Localization.Helper;
+using Xunit;
+
+namespace Tests
+{
+    public class LocalizationHelperTests : CultureScope
+    {
+        // StaticExtesion reads the separator once, so the culture is set before the test touches it.
+        public LocalizationHelperTests() : base("ru-RU") { }
+
+        [Fact]
+        public void ConvertUsesPointWhateverTheCulture()
+        {
+            Assert.Equal(1.5, "1.5".Convert());
+            Assert.Equal("1.5", 1.5.Convert());
+        }
+    }
+}
