@@ -108,6 +108,15 @@ namespace Tests
         }
 
         [Fact]
+        public void ClosingFormDisposesCalculator()
+        {
+            box.Controls.OfType<ComboButton>().Single().PerformClick();
+            frmCalculator calculator = Calculator;
+            form.Dispose();
+            Assert.True(calculator.IsDisposed);
+        }
+
+        [Fact]
         public void BoxReplacesLoneZeroAndRefusesLetters()
         {
             Assert.Equal("0", box.Text);

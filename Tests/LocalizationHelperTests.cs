@@ -5,7 +5,6 @@ namespace Tests
 {
     public class LocalizationHelperTests : CultureScope
     {
-        // StaticExtesion reads the separator once, so the culture is set before the test touches it.
         public LocalizationHelperTests() : base("ru-RU") { }
 
         [Fact]

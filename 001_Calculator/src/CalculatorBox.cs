@@ -71,6 +71,7 @@ namespace Calculator
             {
                 if (components != null)
                     components.Dispose();
+                calculatorForm.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -324,7 +325,8 @@ namespace Calculator
                     txtbox.SelectionStart = 0;
                     txtbox.SelectionLength = 1;
                 }
-                OnValueChanged(this, Value);
+                else
+                    OnValueChanged(this, Value);
             }
         }
 
@@ -364,7 +366,8 @@ namespace Calculator
         #endregion
         private void calculatorForm_ValueChanged(object sender, double value)
         {
-            // Skips identical text to avoid redundant TextChanged and ValueChanged events.
+            // Skips identical text to avoid redundant TextChanged and ValueChanged events; setting
+            // the text raises ValueChanged through TextChanged.
             // ToString uses the current culture, matching the parse in IsValidDouble.
             if (txtCalculator.Text != value.ToString())
             {
@@ -372,8 +375,6 @@ namespace Calculator
                 txtCalculator.SelectionLength = 0;
                 // Caret goes to the end so typing continues after the result.
                 txtCalculator.SelectionStart = txtCalculator.Text.Length;
-                if (ValueChanged != null)
-                    ValueChanged(this, Value);
             }
         }
         private void calculatorForm_NumberKeyPressed(object sender, KeyPressEventArgs e)

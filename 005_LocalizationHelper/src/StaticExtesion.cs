@@ -5,7 +5,7 @@ namespace Localization.Helper
 {
     public static class StaticExtesion
     {
-        public readonly static string DecimalSeparator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+        public static string DecimalSeparator => CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
         public static double Convert(this string str)
         {
             var normalizedStr = str.Replace(".",DecimalSeparator);
