@@ -4,7 +4,7 @@ namespace Tests
 {
     public class EngineeringLocalizationTests : CultureScope
     {
-        // 004's Resources is built once per process, under the UI culture of its first reader.
+        // Common.Engineering.Localization.Utils' Resources is built once per process, under the UI culture of its first reader.
         public EngineeringLocalizationTests() : base("ru-RU") { }
 
         [Fact]
