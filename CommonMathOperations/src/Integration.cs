@@ -16,20 +16,14 @@ namespace CommonMathOperations
 			long pozycja = 0;
 			int glebokosc = 0;
 			double sympons = 0.0;
-			double temp;
-			temp = a;
-			double fa = f(temp);
-			temp = (a + b) * 0.5;
-			double fsrodek = f(temp);
-			temp = b;
-			double fb = f(temp);
+			double fa = f(a);
+			double fsrodek = f((a + b) * 0.5);
+			double fb = f(b);
 			double calka_wyjsciowe = (b - a) * 0.5 * (fa + 4 * fsrodek + fb);
 			oblicz:
 			double wysokosc_rownoletni_boku = (b - a) / (4.0 * paczka);
-			temp = (4 * pozycja + 1) * wysokosc_rownoletni_boku + a;
-			double fc = f(temp);
-			temp = (4 * pozycja + 3) * wysokosc_rownoletni_boku + a;
-			double fd = f(temp);
+			double fc = f((4 * pozycja + 1) * wysokosc_rownoletni_boku + a);
+			double fd = f((4 * pozycja + 3) * wysokosc_rownoletni_boku + a);
 			double calka_pierwsze = (fa + 4 * fc + fsrodek) * wysokosc_rownoletni_boku;
 			double calka_drugie = (fsrodek + 4 * fd + fb) * wysokosc_rownoletni_boku;
 			if (Math.Abs(calka_pierwsze + calka_drugie - calka_wyjsciowe) >= eps / paczka &
