@@ -297,7 +297,7 @@ namespace Calculator
             // range, counts as invalid.
             try
             {
-                double test = System.Double.Parse(str);
+                double.Parse(str);
                 return true;
             }
             catch
